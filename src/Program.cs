@@ -26,7 +26,10 @@ namespace NM_Console
             // Starts the root search from 2 and stops once the tolerance 0.0001 is reached.
             Complex[] koreni = p.Roots(2, 0.0001);
 
-          
+            foreach (Complex k in koreni)
+            {
+                System.Console.WriteLine(k);
+            }
         }
     }
 }

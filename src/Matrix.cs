@@ -1,0 +1,11 @@
+namespace MatrixPolynominal
+{
+	public class Matrix
+	{
+		double[,] a;
+		public Matrix(double[,] a)
+		{
+			this.a = a;
+		}
+	}
+}
